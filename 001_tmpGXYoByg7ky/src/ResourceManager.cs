@@ -18,4 +18,8 @@ public class ResourceManager : MonoBehaviour {
         
 		
 	}
+
+	public void AddFood () {
+		hungerBarSlider.value += 0.25f;
+	}
 }
